@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.Serialization;
+using BMS.PAPContracts;
+using BMS.DataContracts;
+using BMS.Utils;
+
+namespace BMS.FaultContracts
+{
+    [DataContract]
+    public class NullParameterException
+    {
+        private string parameterName;
+        [DataMember]
+        public string ParameterName
+        {
+            get { return parameterName; }
+            set { parameterName = value; }
+        }
+
+
+        private MethodType methodType;
+
+        [DataMember]
+        public MethodType MethodType
+        {
+            get { return methodType; }
+            set { methodType = value; }
+        }
+
+        private string errorMessage;
+        [DataMember]
+        public string ErrorMessage
+        {
+            get { return errorMessage; }
+            set { errorMessage = value; }
+        }
+
+        /// <summary>
+        /// Text is built only when both ErrorMessage and the string form of MethodType are empty.
+        /// In every other case, including a set ErrorMessage, the result is an empty string.
+        /// </summary>
+        public override string ToString()
+        {
+            if (String.IsNullOrEmpty(ErrorMessage) && String.IsNullOrEmpty(MethodType.ToString()))
+            {
+                return "  MethodType = " + MethodType.ToString() + (String.IsNullOrEmpty(ParameterName) ? String.Empty : "  ParameterName = " + ParameterName);
+            }
+            return String.Empty;
+        }
+
+    }
+}
