@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using MinoTia.HL7.ITS;
+using InfoWorld.HL7.ITS;
 
 namespace BMS.DataContracts
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using BMS.PAPContracts;
 using BMS.DataContracts;
 using BMS.Utils;
 

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using MinoTia.Security.Authorization.PolicyAdministrationPoint;
-using MinoTia.HL7.ITS;
+using InfoWorld.Security.Authorization.PolicyAdministrationPoint;
+using InfoWorld.HL7.ITS;
 using BMS.FaultContracts;
 
 
