@@ -197,8 +197,8 @@ namespace BMS.DataContracts
         /// <summary>
         /// VistA Medical division
         /// </summary>
-        [XmlElement("VistaDivision", Order = 27)]
-        [DataMember(EmitDefaultValue = false, Name = "VistaDivision", Order = 27)]
+        [XmlElement("VistaDivision", Order = 25)]
+        [DataMember(EmitDefaultValue = false, Name = "VistaDivision", Order = 25)]
         public string VistaDivision { get; set; }
     
         /// <summary>
