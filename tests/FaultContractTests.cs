@@ -14,6 +14,9 @@ namespace BMS.Contracts.Tests
             Assert.Equal("Missing", new DefaultConfigException { Message = "Missing" }.ToString());
             Assert.Equal("Timeout  StackTrace = at X", new OtherException { ErrorMessage = "Timeout", StackTrace = "at X" }.ToString());
             Assert.Equal("Timeout", new OtherException { ErrorMessage = "Timeout", StackTrace = "" }.ToString());
+            Assert.Equal("Missing  MethodType = INSERT  ParameterName = url",
+                new NullParameterException { ErrorMessage = "Missing", MethodType = BMS.Utils.MethodType.INSERT, ParameterName = "url" }.ToString());
+            Assert.Equal("  MethodType = DELETE", new NullParameterException { ErrorMessage = "", MethodType = BMS.Utils.MethodType.DELETE }.ToString());
         }
 
         [Fact]

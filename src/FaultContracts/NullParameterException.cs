@@ -35,14 +35,14 @@ namespace BMS.FaultContracts
         }
 
         /// <summary>
-        /// Text is built only when both ErrorMessage and the string form of MethodType are empty.
-        /// In every other case, including a set ErrorMessage, the result is an empty string.
+        /// Example: ErrorMessage "Missing" with MethodType INSERT and ParameterName "url" gives
+        /// "Missing  MethodType = INSERT  ParameterName = url". An empty ErrorMessage adds nothing.
         /// </summary>
         public override string ToString()
         {
-            if (String.IsNullOrEmpty(ErrorMessage) && String.IsNullOrEmpty(MethodType.ToString()))
+            if (!String.IsNullOrEmpty(ErrorMessage) || !String.IsNullOrEmpty(MethodType.ToString()))
             {
-                return "  MethodType = " + MethodType.ToString() + (String.IsNullOrEmpty(ParameterName) ? String.Empty : "  ParameterName = " + ParameterName);
+                return ErrorMessage + "  MethodType = " + MethodType.ToString() + (String.IsNullOrEmpty(ParameterName) ? String.Empty : "  ParameterName = " + ParameterName);
             }
             return String.Empty;
         }
